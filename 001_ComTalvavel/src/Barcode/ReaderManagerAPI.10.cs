@@ -3,7 +3,6 @@ using System.Text;
 using Android.Runtime;
 using Android.Content;
 using Android.OS;
-using Android.Database;
 using Android.Views;
 using Android.Widget;
 

@@ -2,12 +2,8 @@ using System;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using Android.Media;
-using Android.Graphics;
 using Android;
-using Android.Database;
 using Android.Content;
-using Android.Net;
 using Android.OS;
 
 namespace Com.Talvavel.Barcode

@@ -4,13 +4,11 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Util;
-using Android.Content.PM;
 using Android.Widget;
 using Android.Views;
 using Com.Talvavel.Barcode;
 using Com.Talvavel.Barcode.Decoder;
 using Com.Talvavel.Barcode.Decoderparams;
-using Android.Text;
 
 namespace Com.Talvavel.Barcode
 {

@@ -4,7 +4,6 @@ namespace Com.Talvavel.Barcode {
 	/// <java-name>
 	/// com/talvavel/barcode/ReaderManagerAPI
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/talvavel/barcode/ReaderManagerAPI", DoNotGenerateAcw=true)]
 	public partial class ReaderManagerAPI : global::Android.App.Application, global::Java.IO.ISerializable {
 		/// <summary>
 		/// Cached JNI field ID for the Java field "conn". It stays IntPtr.Zero until Conn is first
@@ -415,23 +414,6 @@ namespace Com.Talvavel.Barcode {
 		static IntPtr id_SetEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
 		static Delegate cb_SetEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
 		static IntPtr id_SetEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
-		static Delegate cb_SetGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
-		static IntPtr id_SetGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
-		static Delegate cb_SetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
-		static IntPtr id_SetGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
-		static Delegate cb_SetGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
-		static IntPtr id_SetGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
-		static Delegate cb_SetGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
-		static IntPtr id_SetGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
-		static Delegate cb_SetISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
-		static IntPtr id_SetISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
-		static Delegate cb_SetIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
-		static IntPtr id_SetIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
-		static Delegate cb_SetInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
-		static IntPtr id_SetInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
-		static Delegate cb_SetJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
-		static IntPtr id_SetJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
-		static Delegate cb_SetKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
 		static IntPtr id_SetKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
 		static Delegate cb_SetMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		static IntPtr id_SetMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;

@@ -7,7 +7,6 @@ namespace Com.Talvavel.Barcodebase {
 		/// <java-name>
 		/// com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy
 		/// </java-name>
-		[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy", DoNotGenerateAcw=true)]
 		public partial class Proxy : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 
 #pragma warning disable 0169

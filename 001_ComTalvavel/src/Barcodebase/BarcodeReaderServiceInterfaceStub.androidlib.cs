@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase
 {
-	[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
 	{
 		/// <summary>

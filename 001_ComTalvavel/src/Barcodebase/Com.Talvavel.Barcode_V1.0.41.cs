@@ -4,11 +4,9 @@ using Java.Lang;
 
 namespace Com.Talvavel.Barcodebase
 {
-	[global::Android.Runtime.RegisterAttribute ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder
 		, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
 	{
-		[global::Android.Runtime.RegisterAttribute ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy", DoNotGenerateAcw=true)]
 		public partial class Proxy : Java.Lang.Object, IBarcodeReaderServiceInterface {
 			// METHOD: ReadDecodersSettings
 			[global::Android.Runtime.Register ("ReadDecodersSettings", "(Lcom/talvavel/barcode/decoder/Decoders;)I", "GetReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_Handler")]

@@ -4,7 +4,6 @@ using Android.OS;
 
 namespace Com.Talvavel.Barcodebase {
 	public partial class BarcodeReaderServiceInterfaceStub {
-		[Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy", DoNotGenerateAcw = true)]
 		public partial class Proxy : Java.Lang.Object, IBarcodeReaderServiceInterface, IInterface, IJavaObject, IDisposable {
 			/// <summary>
 			/// Cached global handle for the Java class, filled lazily by JNIEnv.FindClass through
@@ -26,27 +25,6 @@ namespace Com.Talvavel.Barcodebase {
 			static IntPtr id_GetScannerType;
 			static Delegate cb_GetServiceVersion;
 			static IntPtr id_GetServiceVersion;
-			static Delegate cb_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
-			static IntPtr id_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
-			static Delegate cb_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
-			static IntPtr id_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
-			static Delegate cb_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
-			static IntPtr id_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
-			static Delegate cb_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
-			static IntPtr id_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
-			static Delegate cb_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
-			static IntPtr id_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
-			static Delegate cb_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
-			static IntPtr id_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
-			static Delegate cb_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
-			static IntPtr id_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
-			static Delegate cb_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
-			static IntPtr id_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
-			static Delegate cb_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
-			static IntPtr id_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
-			static Delegate cb_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
-			static IntPtr id_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
-			static Delegate cb_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
 			static IntPtr id_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
 			static Delegate cb_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
 			static IntPtr id_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
@@ -168,61 +146,16 @@ namespace Com.Talvavel.Barcodebase {
 			static IntPtr id_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 			static Delegate cb_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 			static IntPtr id_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
-			static Delegate cb_WriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
 			static IntPtr id_WriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
-			static Delegate cb_WriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 			static IntPtr id_WriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
-			static Delegate cb_WriteOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
 			static IntPtr id_WriteOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
-			static Delegate cb_WritePDF417_Lcom_talvavel_barcode_decoderparams_PDF417_;
 			static IntPtr id_WritePDF417_Lcom_talvavel_barcode_decoderparams_PDF417_;
-			static Delegate cb_WriteQRCode_Lcom_talvavel_barcode_decoderparams_QRCode_;
 			static IntPtr id_WriteQRCode_Lcom_talvavel_barcode_decoderparams_QRCode_;
-			static Delegate cb_WriteTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
 			static IntPtr id_WriteTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
-			static Delegate cb_WriteUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
 			static IntPtr id_WriteUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
-			static Delegate cb_WriteUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
 			static IntPtr id_WriteUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
-			static Delegate cb_WriteUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
 			static IntPtr id_WriteUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
-			static Delegate cb_WriteUSPostal_Lcom_talvavel_barcode_decoderparams_USPostal_;
 			static IntPtr id_WriteUSPostal_Lcom_talvavel_barcode_decoderparams_USPostal_;
-			static Delegate cb_WriteUccCoupon_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
-			static IntPtr id_WriteUccCoupon_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
-			static Delegate cb_WriteUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_;
-			static IntPtr id_WriteUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_;
-			static Delegate cb_WriteUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
-			static IntPtr id_WriteUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
-			static Delegate cb_WriteUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
-			static IntPtr id_WriteUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
-			static Delegate cb_WriteUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_;
-			static IntPtr id_WriteUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_;
-			static Delegate cb_asBinder;
-			static IntPtr id_asBinder;
-
-			/// <summary>
-			/// FindClass looks the class up only while java_class_handle is still empty and then
-			/// keeps returning the cached handle, so repeated calls are cheap.
-			/// </summary>
-			internal static IntPtr class_ref {
-				get {
-					return JNIEnv.FindClass ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy", ref java_class_handle);
-				}
-			}
-
-			/// <summary>
-			/// ThresholdClass and ThresholdType let the accessors below tell whether the runtime
-			/// type is exactly Proxy or a managed subclass.
-			/// </summary>
-			protected override IntPtr ThresholdClass {
-				get { return class_ref; }
-			}
-
-			protected override Type ThresholdType {
-				get { return typeof (BarcodeReaderServiceInterfaceStub.Proxy); }
-			}
-
 			/// <summary>
 			/// Used by the runtime to wrap an existing Java object; transfer says whether this
 			/// wrapper takes over the given reference or leaves it to the caller.

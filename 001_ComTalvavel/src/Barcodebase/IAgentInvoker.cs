@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase
 {
-	[Register ("com/talvavel/barcodebase/IAgent", DoNotGenerateAcw=true)]
 	internal partial class IAgentInvoker : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IAgent {
 		/// <summary>
 		/// Global reference to the runtime class of the wrapped object, held from construction

@@ -9,7 +9,7 @@ namespace Com.Talvavel.Barcodebase
     /// changes, calls cannot be bound at runtime.
     /// </summary>
     [global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", "", "Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterfaceInvoker")]
-    public interface IBarcodeReaderServiceInterface : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable {
+    public partial interface IBarcodeReaderServiceInterface : global::Android.OS.IInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable {
         
         /// <summary>
         /// Reader on/off state. The getter and setter are registered separately, so each Java

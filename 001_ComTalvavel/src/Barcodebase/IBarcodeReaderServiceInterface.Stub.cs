@@ -7,12 +7,10 @@ namespace Com.Talvavel.Barcodebase {
 	/// <java-name>
 	/// com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 		/// <java-name>
 		/// com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy
 		/// </java-name>
-		[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy", DoNotGenerateAcw=true)]
 		public partial class Proxy : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
 
 			static int n_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
@@ -29,7 +27,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static IntPtr id_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 			/// <summary>
 			/// The name and the signature
 			/// "(Lcom/talvavel/barcode/decoderparams/GS1DataBarLimited;)I" must match the Java
@@ -66,7 +63,6 @@ namespace Com.Talvavel.Barcodebase {
 				}
 			}
 
-			static Delegate cb_WriteISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
 			static Delegate GetWriteISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_Handler ()
 			{
 				// The delegate is built once and held in a static field. Java keeps a native
@@ -86,7 +82,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static IntPtr id_WriteISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
 			/// <summary>
 			/// The signature must match the Java method exactly, with one ISBT128 argument and an
 			/// int result.
@@ -117,7 +112,6 @@ namespace Com.Talvavel.Barcodebase {
 				}
 			}
 
-			static Delegate cb_WriteIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
 			static Delegate GetWriteIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Handler ()
 			{
 				// One cached wrapper serves every call, and the static field keeps it alive for
@@ -136,7 +130,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static IntPtr id_WriteIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
 			/// <summary>
 			/// The signature must match the Java method exactly, with one Industrial2Of5 argument
 			/// and an int result.
@@ -163,7 +156,6 @@ namespace Com.Talvavel.Barcodebase {
 				}
 			}
 
-			static Delegate cb_WriteInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
 			static Delegate GetWriteInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Handler ()
 			{
 				// The handler is built on first request and reused afterwards. The static
@@ -182,7 +174,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static IntPtr id_WriteInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
 			/// <summary>
 			/// The signature must match the Java method exactly, with one Interleaved2Of5 argument
 			/// and an int result.
@@ -209,7 +200,6 @@ namespace Com.Talvavel.Barcodebase {
 				}
 			}
 
-			static Delegate cb_WriteJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
 			static Delegate GetWriteJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_Handler ()
 			{
 				// The handler is created lazily, and keeping it in a static field prevents it from
@@ -228,7 +218,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static IntPtr id_WriteJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
 			/// <summary>
 			/// The signature must match the Java method exactly, with one JapanPostal argument and
 			/// an int result.
@@ -255,7 +244,6 @@ namespace Com.Talvavel.Barcodebase {
 				}
 			}
 
-			static Delegate cb_WriteKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
 			static Delegate GetWriteKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_Handler ()
 			{
 				// The handler is created once, and the static field keeps it reachable for the
@@ -274,7 +262,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static IntPtr id_WriteKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
 			/// <summary>
 			/// The signature must match the Java method exactly, with one Korean3Of5 argument and
 			/// an int result.
@@ -301,7 +288,6 @@ namespace Com.Talvavel.Barcodebase {
 				}
 			}
 
-			static Delegate cb_WriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 			static Delegate GetWriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Handler ()
 			{
 				// The handler is created once, and the static field keeps it reachable for the
@@ -320,7 +306,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static IntPtr id_WriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 			/// <summary>
 			/// The signature must match the Java method exactly, with one Matrix2Of5 argument and
 			/// an int result.
@@ -347,7 +332,6 @@ namespace Com.Talvavel.Barcodebase {
 				}
 			}
 
-			static Delegate cb_WriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 			static Delegate GetWriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_Handler ()
 			{
 				// The handler is created once, and the static field keeps it reachable for the
@@ -366,7 +350,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static IntPtr id_WriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 			/// <summary>
 			/// The signature must match the Java method exactly, with one MaxiCode argument and an
 			/// int result.
@@ -393,7 +376,6 @@ namespace Com.Talvavel.Barcodebase {
 				}
 			}
 
-			static Delegate cb_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 			static Delegate GetWriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Handler ()
 			{
 				// The handler is created once, and the static field keeps it reachable for the
@@ -412,7 +394,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static IntPtr id_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 			/// <summary>
 			/// The signature must match the Java method exactly, with one MicroPDF417 argument and
 			/// an int result.
@@ -439,7 +420,6 @@ namespace Com.Talvavel.Barcodebase {
 				}
 			}
 
-			static Delegate cb_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 			static Delegate GetWriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_Handler ()
 			{
 				// The handler is created once, and the static field keeps it reachable for the
@@ -458,7 +438,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static IntPtr id_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 			/// <summary>
 			/// The signature must match the Java method exactly, with one MicroQR argument and an
 			/// int result.

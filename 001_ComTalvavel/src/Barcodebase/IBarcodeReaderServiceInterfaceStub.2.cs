@@ -4,13 +4,11 @@ using Android.Runtime;
 namespace Com.Talvavel.Barcodebase
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface.Stub']"
-	[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : global::Android.OS.Binder, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
 	{
 	
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface.Stub + Proxy']"
-		[global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub$Proxy", DoNotGenerateAcw=true)]
 		public partial class Proxy : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface
 		{
 
@@ -62,7 +60,6 @@ namespace Com.Talvavel.Barcodebase
 				}
 			}
 
-			static Delegate? cb_WriteComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
 #pragma warning disable 0169
 			/// <summary>
 			/// The handler name is listed as the third argument of the matching Register attribute,
@@ -112,7 +109,6 @@ namespace Com.Talvavel.Barcodebase
 				}
 			}
 
-			static Delegate? cb_WriteDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
 #pragma warning disable 0169
 			static Delegate GetWriteDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_Handler ()
 			{
@@ -150,12 +146,6 @@ namespace Com.Talvavel.Barcodebase
 				}
 			}
 
-			/// <summary>
-			/// This is the one method here whose argument comes from the decoder package and not
-			/// from decoderparams. The JNI signature in its Register attribute has to carry that
-			/// package path.
-			/// </summary>
-			static Delegate? cb_WriteDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
 #pragma warning disable 0169
 			static Delegate GetWriteDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_Handler ()
 			{
@@ -193,7 +183,6 @@ namespace Com.Talvavel.Barcodebase
 				}
 			}
 
-			static Delegate? cb_WriteDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
 #pragma warning disable 0169
 			static Delegate GetWriteDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_Handler ()
 			{
@@ -229,7 +218,6 @@ namespace Com.Talvavel.Barcodebase
 				}
 			}
 
-			static Delegate? cb_WriteEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
 #pragma warning disable 0169
 			static Delegate GetWriteEan13_Lcom_talvavel_barcode_decoderparams_Ean13_Handler ()
 			{
@@ -265,7 +253,6 @@ namespace Com.Talvavel.Barcodebase
 				}
 			}
 
-			static Delegate? cb_WriteEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
 #pragma warning disable 0169
 			static Delegate GetWriteEan8_Lcom_talvavel_barcode_decoderparams_Ean8_Handler ()
 			{
@@ -301,7 +288,6 @@ namespace Com.Talvavel.Barcodebase
 				}
 			}
 
-			static Delegate? cb_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
 #pragma warning disable 0169
 			static Delegate GetWriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_Handler ()
 			{
@@ -337,7 +323,6 @@ namespace Com.Talvavel.Barcodebase
 				}
 			}
 
-			static Delegate? cb_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
 #pragma warning disable 0169
 			static Delegate GetWriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Handler ()
 			{
@@ -373,7 +358,6 @@ namespace Com.Talvavel.Barcodebase
 				}
 			}
 
-			static Delegate? cb_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
 #pragma warning disable 0169
 			static Delegate GetWriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Handler ()
 			{
@@ -409,7 +393,6 @@ namespace Com.Talvavel.Barcodebase
 				}
 			}
 
-			static Delegate? cb_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 #pragma warning disable 0169
 			static Delegate GetWriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Handler ()
 			{
