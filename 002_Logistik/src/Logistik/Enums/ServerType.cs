@@ -1,0 +1,7 @@
+namespace Logistik.Enums
+{
+    public enum ServerType
+    {
+        Visma
+    }
+}

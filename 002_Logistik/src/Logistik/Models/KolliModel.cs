@@ -1,0 +1,9 @@
+namespace Logistik.Models
+{
+    /// <summary>
+    /// A package (kolli) of an order.
+    /// </summary>
+    public class KolliModel
+    {
+    }
+}
