@@ -326,8 +326,12 @@ namespace TalvavelScanner
 			SettingsCalls (c, "GetDataOutputSettings", "SetDataOutputSettings", Params + "ReaderOutputConfiguration", available);
 			SettingsCalls (c, "GetSymbologySwitch", "SetSymbologySwitch", Decoder + "Decoders", available);
 			c.Method ("SetDependencyItems", "(L" + Params + "DependencyItems;)" + ClResultSig, whenBound ((self, a) => Result (ScannerDevice.Store (a [0].L))));
+			var agentCalls = Symbologies.SelectMany (s => new [] { "Get" + s, "Set" + s }).Concat (new [] {
+				"GetSymbologySwitch", "GetUserPreferences", "Reset_Reader_To_Default", "SetCharsetName", "SetDependencyItems",
+				"SetScanDurationTime", "SetSymbologySwitch", "SetTriggerModeOfUserPreferences", "SetUserPreferences",
+				"enableScanner", "setMoreConfig" }).ToHashSet ();
 			foreach (var m in JavaVM.MethodsOf (c))
-				if (!m.IsStatic && m.Name != "<init>" && !m.Name.EndsWith ("BReaderService") && m.Name != "deinit")
+				if (agentCalls.Contains (m.Name))
 					agent.Abstract (m.Name, m.Signature);
 		}
 	}

@@ -62,7 +62,7 @@ namespace Java.Lang
 				t = JavaVM.InvokerFor (t) ?? throw new InvalidCastException ($"no invoker for {t.FullName}");
 			var ctor = t.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null)
 				?? throw new MissingMethodException ($"{t.FullName} has no (IntPtr, JniHandleOwnership) constructor");
-			return (IJavaObject) ctor.Invoke (new object [] { handle, transfer });
+			return (IJavaObject) ctor.Invoke (BindingFlags.DoNotWrapExceptions, null, new object [] { handle, transfer }, null);
 		}
 
 		public override string ToString ()

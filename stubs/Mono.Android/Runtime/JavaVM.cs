@@ -211,7 +211,7 @@ namespace Android.Runtime
 				all [n] = h;
 				c.StaticField (constants [n], sig, new JValue (h));
 			}
-			c.Static ("values", "()[" + sig, (s, a) => new JValue (NewArray (sig, all.Select (h => new JValue (h)).ToArray ())));
+			c.Static ("values", "()[" + sig, (s, a) => new JValue (NewArray ("[" + sig, all.Select (h => new JValue (h)).ToArray ())));
 			c.Static ("valueOf", "(Ljava/lang/String;)" + sig, (s, a) => {
 				var wanted = GetString (a [0].l);
 				int at = Array.IndexOf (constants, wanted);
