@@ -284,12 +284,7 @@ namespace Android.Runtime
 		{
 			if (handle == IntPtr.Zero)
 				throw new Java.Lang.Throwable ("java/lang/NullPointerException", "null object reference");
-			lock (gate) {
-				long n = (long) handle;
-				if (n < 1 || n > objects.Count)
-					throw new InvalidOperationException ("JNI ERROR: invalid reference 0x" + n.ToString ("x"));
-				return objects [(int) n - 1];
-			}
+			return Entry (objects, handle, "reference");
 		}
 
 		public static JavaClass ClassOf (IntPtr classHandle) => (JavaClass) Deref (classHandle).Native;
@@ -367,13 +362,16 @@ namespace Android.Runtime
 			}
 		}
 
-		internal static JavaMethod MethodOf (IntPtr id)
+		internal static JavaMethod MethodOf (IntPtr id) => Entry (methodIds, id, "method id");
+
+		/// <summary>The entry a handle or id (its index plus one) stands for.</summary>
+		static T Entry<T> (List<T> table, IntPtr id, string kind)
 		{
 			lock (gate) {
 				long n = (long) id;
-				if (n < 1 || n > methodIds.Count)
-					throw new InvalidOperationException ("JNI ERROR: invalid method id 0x" + n.ToString ("x"));
-				return methodIds [(int) n - 1];
+				if (n < 1 || n > table.Count)
+					throw new InvalidOperationException ("JNI ERROR: invalid " + kind + " 0x" + n.ToString ("x"));
+				return table [(int) n - 1];
 			}
 		}
 
@@ -388,15 +386,7 @@ namespace Android.Runtime
 			}
 		}
 
-		internal static JavaField FieldOf (IntPtr id)
-		{
-			lock (gate) {
-				long n = (long) id;
-				if (n < 1 || n > fieldIds.Count)
-					throw new InvalidOperationException ("JNI ERROR: invalid field id 0x" + n.ToString ("x"));
-				return fieldIds [(int) n - 1];
-			}
-		}
+		internal static JavaField FieldOf (IntPtr id) => Entry (fieldIds, id, "field id");
 
 		/// <summary>Runs a method: virtually on the object's class, or exactly the method given.</summary>
 		internal static JValue Invoke (IntPtr self, JavaMethod m, JValue[] args, bool isVirtual)
