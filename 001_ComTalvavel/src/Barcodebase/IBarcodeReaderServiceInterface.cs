@@ -35,6 +35,12 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Holds the marshalling delegate so it is built only once and stays reachable for the life
+		/// of the process. If the delegate were collected, native code would be left calling a dead
+		/// function pointer.
+		/// </summary>
+		static Delegate cb_ReadGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Lazily builds the callback that lets Java code call into the managed implementation. The
@@ -83,6 +89,11 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadISBT128, kept reachable so the native side's pointer
+		/// stays valid.
+		/// </summary>
+		static Delegate cb_ReadISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
 #pragma warning disable 0169
 		static Delegate GetReadISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_Handler ()
 		{
@@ -119,6 +130,10 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadIndustrial2Of5. It is created once and then reused.
+		/// </summary>
+		static Delegate cb_ReadIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
 #pragma warning disable 0169
 		static Delegate GetReadIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_Handler ()
 		{
@@ -153,6 +168,10 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadInterleaved2Of5.
+		/// </summary>
+		static Delegate cb_ReadInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
 #pragma warning disable 0169
 		static Delegate GetReadInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_Handler ()
 		{
@@ -188,6 +207,10 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadJapanPostal.
+		/// </summary>
+		static Delegate cb_ReadJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
 #pragma warning disable 0169
 		static Delegate GetReadJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_Handler ()
 		{
@@ -222,6 +245,10 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadKorean3Of5.
+		/// </summary>
+		static Delegate cb_ReadKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
 #pragma warning disable 0169
 		static Delegate GetReadKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_Handler ()
 		{
@@ -256,6 +283,10 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadMatrix2Of5.
+		/// </summary>
+		static Delegate cb_ReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 #pragma warning disable 0169
 		static Delegate GetReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Handler ()
 		{
@@ -290,6 +321,10 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadMaxiCode.
+		/// </summary>
+		static Delegate cb_ReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 #pragma warning disable 0169
 		static Delegate GetReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_Handler ()
 		{
@@ -324,6 +359,10 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadMicroPDF417.
+		/// </summary>
+		static Delegate cb_ReadMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 #pragma warning disable 0169
 		static Delegate GetReadMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Handler ()
 		{
@@ -358,6 +397,10 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadMicroQR.
+		/// </summary>
+		static Delegate cb_ReadMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 #pragma warning disable 0169
 		static Delegate GetReadMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_Handler ()
 		{
@@ -392,6 +435,10 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadMsi.
+		/// </summary>
+		static Delegate cb_ReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
 #pragma warning disable 0169
 		static Delegate GetReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_Handler ()
 		{
@@ -426,6 +473,11 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadNotificationSettings. Its argument type is
+		/// NotificationParams, not a symbology class.
+		/// </summary>
+		static Delegate cb_ReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 #pragma warning disable 0169
 		static Delegate GetReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_Handler ()
 		{
@@ -461,6 +513,11 @@ namespace Com.Talvavel.Barcodebase {
 			}
 		}
 
+		/// <summary>
+		/// Cached callback delegate for ReadOutputSettings. Here the method name and the argument
+		/// type ReaderOutputConfiguration differ, so both must be kept right.
+		/// </summary>
+		static Delegate cb_ReadOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
 #pragma warning disable 0169
 		static Delegate GetReadOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Handler ()
 		{

@@ -5,6 +5,7 @@ using Java.Interop;
 namespace Com.Talvavel.Barcodebase {
 
 	internal partial class IBarcodeReaderServiceInterfaceInvoker : global::Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
+		static Delegate cb_ReadPDF417_Lcom_talvavel_barcode_decoderparams_PDF417_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Each Get…Handler builds its JNI delegate on first request and caches it in the static
@@ -39,6 +40,11 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		/// <summary>
+		/// Cached method ID, resolved lazily on the first call and reused afterward. It stays
+		/// IntPtr.Zero until then, which is why the zero check gates the lookup.
+		/// </summary>
+		IntPtr id_ReadPDF417_Lcom_talvavel_barcode_decoderparams_PDF417_;
 		public unsafe int ReadPDF417 (global::Com.Talvavel.Barcode.Decoderparams.PDF417? p0)
 		{
 			// The lookup uses class_ref, so the name and descriptor must match the Java interface
@@ -57,6 +63,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadQRCode_Lcom_talvavel_barcode_decoderparams_QRCode_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same lazy, cached delegate pattern as the PDF417 handler, for QRCode.
@@ -81,6 +88,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadQRCode_Lcom_talvavel_barcode_decoderparams_QRCode_;
 		/// <summary>
 		/// Managed-to-Java call. It resolves "(L…QRCode;)I" once, then invokes it on Handle with
 		/// the one argument.
@@ -95,6 +103,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for TriopticCode39. The static field keeps it alive for native
@@ -120,6 +129,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
 		/// <summary>
 		/// Calls the Java ReadTriopticCode39. The descriptor string must stay in step with the Java
 		/// parameter type.
@@ -134,6 +144,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for UKPostal.
@@ -157,6 +168,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
 		/// <summary>
 		/// Calls the Java ReadUKPostal and returns its int unchanged.
 		/// </summary>
@@ -170,6 +182,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for UPUFICSPostal.
@@ -194,6 +207,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
 		/// <summary>
 		/// Calls the Java ReadUPUFICSPostal. The method ID is cached after the first call.
 		/// </summary>
@@ -207,6 +221,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for USPSPostal.
@@ -230,6 +245,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
 		/// <summary>
 		/// Calls the Java ReadUSPSPostal. USPSPostal and USPostal are separate Java types with
 		/// separate method IDs.
@@ -244,6 +260,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadUSPostal_Lcom_talvavel_barcode_decoderparams_USPostal_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for USPostal.
@@ -267,6 +284,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadUSPostal_Lcom_talvavel_barcode_decoderparams_USPostal_;
 		/// <summary>
 		/// Calls the Java ReadUSPostal with descriptor "(L…USPostal;)I".
 		/// </summary>
@@ -280,6 +298,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadUccCoupon_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for UccCoupon.
@@ -303,6 +322,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadUccCoupon_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
 		/// <summary>
 		/// Calls the Java ReadUccCoupon.
 		/// </summary>
@@ -316,6 +336,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for UpcA.
@@ -339,6 +360,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_;
 		/// <summary>
 		/// Calls the Java ReadUpcA.
 		/// </summary>
@@ -352,6 +374,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for UpcE1. It is kept separate from UpcE because the Java overloads
@@ -376,6 +399,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
 		/// <summary>
 		/// Calls the Java ReadUpcE1 with descriptor "(L…UpcE1;)I".
 		/// </summary>
@@ -389,6 +413,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for UpcE.
@@ -412,6 +437,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
 		/// <summary>
 		/// Calls the Java ReadUpcE with descriptor "(L…UpcE;)I".
 		/// </summary>
@@ -425,6 +451,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ReadUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for ReadUserPreferenceSettings. Its parameter type is UserPreference,
@@ -449,6 +476,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ReadUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_;
 		/// <summary>
 		/// Calls the Java ReadUserPreferenceSettings.
 		/// </summary>
@@ -462,6 +490,7 @@ namespace Com.Talvavel.Barcodebase {
 			return __ret;
 		}
 
+		static Delegate cb_ResetToDefault;
 #pragma warning disable 0169
 		/// <summary>
 		/// This delegate takes no argument beyond env and this, so its cast is Func&lt;IntPtr,
@@ -484,6 +513,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_ResetToDefault;
 		/// <summary>
 		/// It has no arguments, so no JValue buffer is needed and the method is not marked unsafe.
 		/// It uses the argument-less CallIntMethod overload.
@@ -495,6 +525,7 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod (Handle, id_ResetToDefault);
 		}
 
+		static Delegate cb_SetSoftwareTriggerBool_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// Void return, so the delegate is an Action, not a Func. The bool maps to the JNI 'Z'
@@ -517,6 +548,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_SetSoftwareTriggerBool_Z;
 		/// <summary>
 		/// Calls the Java void method "(Z)V". Any outcome must be observed through the service's
 		/// other calls, since none is returned here.
@@ -531,6 +563,7 @@ namespace Com.Talvavel.Barcodebase {
 			JNIEnv.CallVoidMethod (Handle, id_SetSoftwareTriggerBool_Z, __args);
 		}
 
+		static Delegate cb_WriteAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached delegate for WriteAustralianPostal. It is the only Write method shown, and it
@@ -556,6 +589,7 @@ namespace Com.Talvavel.Barcodebase {
 		}
 #pragma warning restore 0169
 
+		IntPtr id_WriteAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
 		/// <summary>
 		/// Passes the settings object to the Java WriteAustralianPostal and returns its int result
 		/// unchanged.
