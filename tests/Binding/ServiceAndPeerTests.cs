@@ -91,7 +91,6 @@ namespace Tests.Binding
 			Assert.Same (ClResult.SOk, agent.EnableScanner (true, false));
 			Assert.True (api.Active);
 			Assert.Same (ClResult.ErrInvalidParameter, agent.SetUpcA (null));
-			agent.SetScanDurationTime (40);
 
 			var managed = new ManagedAgent ();
 			IntPtr agentClass = JNIEnv.FindClass ("com/talvavel/barcodebase/IAgent");

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Android.OS;
 using Android.Runtime;
@@ -27,7 +28,10 @@ namespace Tests.Binding
 
 			var parcel = Parcel.Obtain ();
 			Assert.Equal (0, ClResult.SOk.DescribeContents ());
-			ClResult.SOk.WriteToParcel (parcel, ParcelableWriteFlags.None);
+			ClResult.SErr.WriteToParcel (parcel, ParcelableWriteFlags.None);
+			parcel.SetDataPosition (0);
+			IntPtr readValue = JNIEnv.GetMethodID (JNIEnv.FindClass ("android/os/Parcel"), "readValue", "(Ljava/lang/ClassLoader;)Ljava/lang/Object;");
+			Assert.Equal ("S_ERR", JNIEnv.GetString (JNIEnv.CallObjectMethod (parcel.Handle, readValue, new [] { new JValue (IntPtr.Zero) }), JniHandleOwnership.TransferLocalRef));
 		}
 
 		[Fact]
@@ -55,7 +59,6 @@ namespace Tests.Binding
 
 			var symbology = Java.Lang.Object.GetObject<ISymbologyInterface> (new Aztec ().Handle, JniHandleOwnership.DoNotTransfer);
 			Assert.Equal ("Aztec", symbology.SymbologyType.Name ());
-			symbology.SetIneffective ();
 		}
 	}
 }

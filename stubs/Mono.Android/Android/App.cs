@@ -27,7 +27,6 @@ namespace Android.App
 	public sealed class ActivityAttribute : Attribute
 	{
 		public string Label { get; set; }
-		public bool MainLauncher { get; set; }
 	}
 
 	public class ActionBar : Java.Lang.Object
@@ -162,13 +161,11 @@ namespace Android.Content
 {
 	public interface ISharedPreferencesEditor
 	{
-		ISharedPreferencesEditor PutString (string key, string value);
 		bool Commit ();
 	}
 
 	public interface ISharedPreferences
 	{
-		string GetString (string key, string defValue);
 		ISharedPreferencesEditor Edit ();
 	}
 }
@@ -186,28 +183,19 @@ namespace Android.Preferences
 			readonly string file;
 			public Preferences (string file) { this.file = file; }
 
-			internal Dictionary<string, string> Read ()
-				=> File.Exists (file) ? File.ReadAllLines (file).Select (l => l.Split ('=', 2)).ToDictionary (p => p [0], p => p [1]) : new Dictionary<string, string> ();
+			public ISharedPreferencesEditor Edit () => new Editor (file);
 
-			public string GetString (string key, string defValue) => Read ().TryGetValue (key, out var v) ? v : defValue;
-
-			public ISharedPreferencesEditor Edit () => new Editor (this);
-
+			/// <summary>Writes the preferences file; the app puts no values, so it holds none.</summary>
 			class Editor : ISharedPreferencesEditor
 			{
-				readonly Preferences prefs;
-				readonly Dictionary<string, string> changes = new Dictionary<string, string> ();
-				public Editor (Preferences prefs) { this.prefs = prefs; }
-
-				public ISharedPreferencesEditor PutString (string key, string value) { changes [key] = value; return this; }
+				readonly string file;
+				public Editor (string file) { this.file = file; }
 
 				public bool Commit ()
 				{
-					var all = prefs.Read ();
-					foreach (var c in changes)
-						all [c.Key] = c.Value;
-					Directory.CreateDirectory (Path.GetDirectoryName (prefs.file));
-					File.WriteAllLines (prefs.file, all.Select (p => p.Key + "=" + p.Value));
+					Directory.CreateDirectory (Path.GetDirectoryName (file));
+					if (!File.Exists (file))
+						File.WriteAllText (file, "");
 					return true;
 				}
 			}

@@ -5,29 +5,18 @@ using Android.Runtime;
 
 namespace Android.OS
 {
-	[Register ("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
+	[Register ("android/os/IInterface", "", "")]
 	public interface IInterface : IJavaObject
 	{
 		IBinder AsBinder ();
 	}
 
-	internal class IInterfaceInvoker : Java.Lang.Object, IInterface
-	{
-		public IInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public IBinder AsBinder () => Java.Lang.Object.GetObject<IBinder> (JavaVM.Call (Handle, "asBinder", "()Landroid/os/IBinder;").L, JniHandleOwnership.TransferLocalRef);
-	}
-
 	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
-	public interface IBinder : IJavaObject
-	{
-		IInterface QueryLocalInterface (string descriptor);
-	}
+	public interface IBinder : IJavaObject { }
 
 	internal class IBinderInvoker : Java.Lang.Object, IBinder
 	{
 		public IBinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public IInterface QueryLocalInterface (string descriptor)
-			=> Java.Lang.Object.GetObject<IInterface> (JavaVM.Call (Handle, "queryLocalInterface", "(Ljava/lang/String;)Landroid/os/IInterface;", new JValue (JavaVM.NewString (descriptor))).L, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
@@ -40,9 +29,6 @@ namespace Android.OS
 			SetHandle (GetType () == typeof (Binder) ? JavaVM.NewObject (JavaVM.GetClass ("android/os/Binder"), "()V")
 				: JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
 		}
-
-		public virtual IInterface QueryLocalInterface (string descriptor)
-			=> Java.Lang.Object.GetObject<IInterface> (JavaVM.Call (Handle, "queryLocalInterface", "(Ljava/lang/String;)Landroid/os/IInterface;", new JValue (JavaVM.NewString (descriptor))).L, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
@@ -58,18 +44,11 @@ namespace Android.OS
 	[Flags]
 	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
 
-	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	[Register ("android/os/Parcelable", "", "")]
 	public interface IParcelable : IJavaObject
 	{
 		int DescribeContents ();
 		void WriteToParcel (Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
-	}
-
-	internal class IParcelableInvoker : Java.Lang.Object, IParcelable
-	{
-		public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public int DescribeContents () => JavaVM.Call (Handle, "describeContents", "()I").I;
-		public void WriteToParcel (Parcel dest, ParcelableWriteFlags flags) => JavaVM.Call (Handle, "writeToParcel", "(Landroid/os/Parcel;I)V", new JValue (dest), new JValue ((int) flags));
 	}
 
 	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
@@ -95,11 +74,6 @@ namespace Android.Content
 		protected Context () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
 	}
 
-	internal class ContextInvoker : Context
-	{
-		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
 	[Register ("android/content/ServiceConnection", "", "Android.Content.IServiceConnectionInvoker")]
 	public interface IServiceConnection : IJavaObject { }
 
@@ -121,8 +95,5 @@ namespace Android.App
 			SetHandle (GetType () == typeof (Application) ? JavaVM.NewObject (JavaVM.GetClass ("android/app/Application"), "()V")
 				: JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
 		}
-
-		/// <summary>The app's context, as the host hands it to the app.</summary>
-		public static Android.Content.Context Context { get; set; }
 	}
 }

@@ -112,11 +112,6 @@ namespace Java.Lang
 
 namespace Java.IO
 {
-	[Register ("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
+	[Register ("java/io/Serializable", "", "")]
 	public interface ISerializable : IJavaObject { }
-
-	internal class ISerializableInvoker : Java.Lang.Object, ISerializable
-	{
-		public ISerializableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
 }

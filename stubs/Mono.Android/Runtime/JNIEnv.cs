@@ -77,11 +77,9 @@ namespace Android.Runtime
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => JavaVM.GetField (JavaVM.Deref (jobject), JavaVM.FieldOf (jfieldID)).l;
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => JavaVM.GetField (JavaVM.Deref (jobject), JavaVM.FieldOf (jfieldID)).i;
-		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => JavaVM.GetField (JavaVM.Deref (jobject), JavaVM.FieldOf (jfieldID)).z;
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => JavaVM.SetField (JavaVM.Deref (jobject), JavaVM.FieldOf (jfieldID), new JValue (val));
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => JavaVM.SetField (JavaVM.Deref (jobject), JavaVM.FieldOf (jfieldID), new JValue (val));
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => JavaVM.SetField (JavaVM.Deref (jobject), JavaVM.FieldOf (jfieldID), new JValue (val));
 
 		// Calls.
 
@@ -114,9 +112,6 @@ namespace Android.Runtime
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null).l;
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, Args (jmethod, parms)).l;
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue[] parms) => CallStatic (jclass, jmethod, parms).l;
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, Args (jmethod, parms)).i;
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, Args (jmethod, parms)).z;
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, Args (jmethod, parms));
 
 		// Object creation.
 

@@ -34,9 +34,7 @@ namespace Android.Runtime
 
 		public bool Z => z;
 		public int I => i;
-		public long J => j;
 		public IntPtr L => l;
-		public static readonly JValue Zero = default;
 	}
 
 	public interface IJavaObject : IDisposable
@@ -53,7 +51,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property)]
