@@ -36,7 +36,7 @@ namespace Com.Talvavel.Barcodebase
 		/// Cached JNI method ID for GetCode11 on class_ref. It stays zero until the first call
 		/// resolves it.
 		/// </summary>
-		static IntPtr id_GetCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
+		IntPtr id_GetCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IAgent']/method[@name='GetCode11' and count(parameter)=1 and parameter[1][@type='com.talvavel.barcode.decoderparams.Code11']]"
 		[Register ("GetCode11", "(Lcom/talvavel/barcode/decoderparams/Code11;)Lcom/talvavel/barcode/decoder/ClResult;", "GetGetCode11_Lcom_talvavel_barcode_decoderparams_Code11_Handler")]
 		public unsafe global::Com.Talvavel.Barcode.Decoder.ClResult GetCode11 (global::Com.Talvavel.Barcode.Decoderparams.Code11? p0)
