@@ -93,11 +93,14 @@ namespace Logistik.Activities.Settings
 
             // The spinner text itself is stored, not an index or code, so it must match
             // LanguagesList exactly for the selection to restore on the next open.
-            activeServerModel.Language = spinner_used_with_for_language.SelectedItem?.ToString();
+            if (activeServerModel != null)
+            {
+                activeServerModel.Language = spinner_used_with_for_language.SelectedItem?.ToString();
 
-            // The language lives with the active server's record, so switching the active server
-            // changes which saved language applies.
-            SQLiteController.UpdateServerInfo(activeServerModel);
+                // The language lives with the active server's record, so switching the active server
+                // changes which saved language applies.
+                SQLiteController.UpdateServerInfo(activeServerModel);
+            }
 
             _editor.Commit();
             Finish();
