@@ -36,6 +36,14 @@ namespace Tests.Logistik
         }
 
         [Fact]
+        public void SaveWithNoActiveServerClosesTheScreen()
+        {
+            var screen = ActivityHost.Launch<LanguageSettings>();
+            screen.FindViewById<Button>(Resource.Id.SaveLModesBtn).PerformClick();
+            Assert.True(screen.IsFinishing);
+        }
+
+        [Fact]
         public void CancelAndUpCloseWithoutSaving()
         {
             ActiveVisma("English");
