@@ -1,498 +1,400 @@
-using System;
 using Android.Runtime;
-using Com.Talvavel.Barcode.Decoder;
-using Com.Talvavel.Barcode.Decoderparams;
-
-namespace Com.Talvavel.Barcodebase;
-
-internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object, IBarcodeReaderServiceInterface, Android.OS.IInterface, IJavaObject, IDisposable
+using System;
+namespace Com.Talvavel.Barcodebase
 {
-    /// <summary>
-    /// Entry point for calls from Java into managed code. jnienv and native__this identify the
-    /// calling thread's JNI environment and the Java object that received the call, and native_p0
-    /// is the Java-side Chinese2Of5 argument.
-    /// </summary>
-    static int n_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        // DoNotTransfer means the handle stays owned by the Java caller. The wrapper borrows it
-        // and must not release it, and it must not keep it past this call.
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        // The argument handle is borrowed the same way. A null Java argument arrives as a zero
-        // handle and reaches the managed method as whatever GetObject yields for it.
-        var p0 = global::Java.Lang.Object.GetObject<Chinese2Of5>(native_p0, JniHandleOwnership.DoNotTransfer);
-        // The int comes back to Java unchanged. Its meaning is set by the service implementation,
-        // not by this bridge.
-        int __ret = __this.ReadChinese2Of5(p0);
-        return __ret;
-    }
+	[global::Android.Runtime.RegisterAttribute("com/talvavel/barcodebase/IBarcodeReaderServiceInterface", DoNotGenerateAcw=true)]
+	internal partial class IBarcodeReaderServiceInterfaceInvoker : Java.Lang.Object, global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface {
+		/// <summary>
+		/// Global ref to the concrete Java class of the wrapped object. It is set in the
+		/// constructor, freed in Dispose, and every GetMethodID call in this class reads it.
+		/// </summary>
+		IntPtr class_ref;
+		/// <summary>
+		/// Each cb_ field caches the marshalling delegate that Java calls into for one interface
+		/// method. The fields are static because the delegate does not depend on the instance; it
+		/// finds the target object from the native handle passed on each call.
+		/// </summary>
+		static Delegate cb_GetReaderActive;
+		static Delegate cb_SetReaderActive_Z;
+		/// <summary>
+		/// Each id_ field caches a JNI method ID. Zero means not yet looked up, and the first call
+		/// fills it in. The IDs are per instance because they are resolved against this instance's
+		/// class_ref.
+		/// </summary>
+		IntPtr id_GetReaderActive;
+		IntPtr id_SetReaderActive_Z;
+		static Delegate cb_GetScannerType;
+		IntPtr id_GetScannerType;
+		static Delegate cb_GetServiceVersion;
+		IntPtr id_GetServiceVersion;
+		static Delegate cb_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
+		IntPtr id_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
+		static Delegate cb_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
+		IntPtr id_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
+		static Delegate cb_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
+		IntPtr id_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
+		static Delegate cb_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
+		IntPtr id_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
+		static Delegate cb_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
+		IntPtr id_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
+		static Delegate cb_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
+		IntPtr id_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
+		static Delegate cb_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
+		IntPtr id_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
+		static Delegate cb_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
+		IntPtr id_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
+		static Delegate cb_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
+		IntPtr id_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
+		static Delegate cb_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
+		IntPtr id_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
+		static Delegate cb_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
+		IntPtr id_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
+		static Delegate cb_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
+		IntPtr id_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
+		static Delegate cb_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
+		IntPtr id_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
+		static Delegate cb_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
+		IntPtr id_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
+		static Delegate cb_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
+		IntPtr id_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
+		static Delegate cb_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
+		IntPtr id_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
+		static Delegate cb_ReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
+		IntPtr id_ReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
+		IntPtr id_ReadGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
+		IntPtr id_ReadISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
+		IntPtr id_ReadIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
+		IntPtr id_ReadInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
+		IntPtr id_ReadJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
+		IntPtr id_ReadKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
+		IntPtr id_ReadMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
+		IntPtr id_ReadMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
+		IntPtr id_ReadMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
+		IntPtr id_ReadMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
+		IntPtr id_ReadMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
+		IntPtr id_ReadNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
+		IntPtr id_ReadOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
+		static Delegate cb_WriteAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
+		IntPtr id_WriteAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
+		static Delegate cb_WriteChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
+		IntPtr id_WriteChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
+		static Delegate cb_WriteCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
+		IntPtr id_WriteCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
+		static Delegate cb_WriteCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
+		IntPtr id_WriteCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
+		static Delegate cb_WriteCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
+		IntPtr id_WriteCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
+		static Delegate cb_WriteCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
+		IntPtr id_WriteCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
+		static Delegate cb_WriteCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
+		IntPtr id_WriteCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
+		static Delegate cb_WriteComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
+		IntPtr id_WriteComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
+		static Delegate cb_WriteDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
+		IntPtr id_WriteDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
+		static Delegate cb_WriteDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
+		IntPtr id_WriteDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
+		static Delegate cb_WriteDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
+		IntPtr id_WriteDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
+		static Delegate cb_WriteEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
+		IntPtr id_WriteEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
+		static Delegate cb_WriteEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
+		IntPtr id_WriteEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
+		static Delegate cb_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
+		IntPtr id_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
+		static Delegate cb_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
+		IntPtr id_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
+		static Delegate cb_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
+		IntPtr id_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
+		static Delegate cb_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
+		IntPtr id_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_;
+		static Delegate cb_WriteISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
+		IntPtr id_WriteISBT128_Lcom_talvavel_barcode_decoderparams_ISBT128_;
+		static Delegate cb_WriteIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
+		IntPtr id_WriteIndustrial2Of5_Lcom_talvavel_barcode_decoderparams_Industrial2Of5_;
+		static Delegate cb_WriteInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
+		IntPtr id_WriteInterleaved2Of5_Lcom_talvavel_barcode_decoderparams_Interleaved2Of5_;
+		static Delegate cb_WriteJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
+		IntPtr id_WriteJapanPostal_Lcom_talvavel_barcode_decoderparams_JapanPostal_;
+		static Delegate cb_WriteKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
+		IntPtr id_WriteKorean3Of5_Lcom_talvavel_barcode_decoderparams_Korean3Of5_;
+		static Delegate cb_WriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
+		IntPtr id_WriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
+		static Delegate cb_WriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
+		IntPtr id_WriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
+		static Delegate cb_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
+		IntPtr id_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
+		static Delegate cb_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
+		IntPtr id_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
+		static Delegate cb_WriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
+		IntPtr id_WriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
+		static Delegate cb_WriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
+		IntPtr id_WriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
+		static Delegate cb_WriteOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
+		IntPtr id_WriteOutputSettings_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_;
+		static Delegate cb_WritePDF417_Lcom_talvavel_barcode_decoderparams_PDF417_;
+		IntPtr id_WritePDF417_Lcom_talvavel_barcode_decoderparams_PDF417_;
+		static Delegate cb_WriteQRCode_Lcom_talvavel_barcode_decoderparams_QRCode_;
+		IntPtr id_WriteQRCode_Lcom_talvavel_barcode_decoderparams_QRCode_;
+		static Delegate cb_WriteTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
+		IntPtr id_WriteTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
+		static Delegate cb_WriteUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
+		IntPtr id_WriteUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
+		static Delegate cb_WriteUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
+		IntPtr id_WriteUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
+		static Delegate cb_WriteUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
+		IntPtr id_WriteUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
+		static Delegate cb_WriteUSPostal_Lcom_talvavel_barcode_decoderparams_USPostal_;
+		IntPtr id_WriteUSPostal_Lcom_talvavel_barcode_decoderparams_USPostal_;
+		static Delegate cb_WriteUccCoupon_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
+		IntPtr id_WriteUccCoupon_Lcom_talvavel_barcode_decoderparams_UccCoupon_;
+		static Delegate cb_WriteUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_;
+		IntPtr id_WriteUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_;
+		static Delegate cb_WriteUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
+		IntPtr id_WriteUpcE1_Lcom_talvavel_barcode_decoderparams_UpcE1_;
+		static Delegate cb_WriteUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
+		IntPtr id_WriteUpcE_Lcom_talvavel_barcode_decoderparams_UpcE_;
+		static Delegate cb_WriteUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_;
+		IntPtr id_WriteUserPreferenceSettings_Lcom_talvavel_barcode_decoderparams_UserPreference_;
+		static Delegate cb_asBinder;
+		IntPtr id_asBinder;
+		/// <summary>
+		/// Resolved once per process when the type is first used. Validate checks every incoming
+		/// handle against it, so it must hold the interface class and not an implementing class.
+		/// </summary>
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface");
+		/// <summary>
+		/// Returns the existing managed peer for the handle when there is one, and otherwise
+		/// creates one. The transfer value decides whether the caller's JNI reference is adopted or
+		/// copied.
+		/// </summary>
+		public static global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface> (handle, transfer);
+		}
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.talvavel.barcodebase.IBarcodeReaderServiceInterface"));
+			return handle;
+		}
+		protected override void Dispose (bool disposing)
+		{
+			// class_ref is a global ref created in the constructor and owned by this invoker; it
+			// is released exactly once here. It is zeroed afterwards so a second Dispose does not
+			// delete it again.
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			// The base dispose runs last, after the class ref is gone, and releases the object
+			// handle itself.
+			base.Dispose (disposing);
+		}
+		/// <summary>
+		/// Validate runs before the base constructor takes the handle, so a Java object that does
+		/// not implement the interface is rejected with InvalidCastException before any wrapper
+		/// state exists.
+		/// </summary>
+		public IBarcodeReaderServiceInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			// The class is taken from the instance rather than from the interface, so method IDs
+			// below resolve against the concrete Java class. The local ref is promoted to a global
+			// ref because local refs become invalid once the current JNI frame returns, while
+			// class_ref must outlive this call.
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
 
-    /// <summary>
-    /// Calls the Java service's ReadChinese2Of5 on the peer object behind this wrapper and returns
-    /// its int result as is.
-    /// </summary>
-    public unsafe int ReadChinese2Of5(Chinese2Of5? p0)
-    {
-        // The method ID is looked up once and cached in a static field, with IntPtr.Zero meaning
-        // "not looked up yet". Two threads racing here both store the same ID, so the duplicate
-        // lookup costs time but changes no result.
-        if (id_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_ == IntPtr.Zero)
-            id_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_ = JNIEnv.GetMethodID(class_ref, "ReadChinese2Of5", "(Lcom/talvavel/barcode/decoderparams/Chinese2Of5;)I");
-        // There is exactly one slot because the descriptor has one parameter. The slot count and
-        // order must match the descriptor. The buffer lives on the stack and is valid only for the
-        // duration of this call.
-        JValue* __args = stackalloc JValue[1];
-        // Wraps the managed object's Java handle as the single object argument.
-        __args[0] = new JValue(p0);
-        // The cast picks the Java peer's Handle, since the class also implements several
-        // interfaces. The call is synchronous on the current thread, and a Java exception thrown
-        // by the service surfaces here rather than returning a value.
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_, __args);
-        return __ret;
-    }
+		/// <summary>
+		/// Reports the concrete Java class to the binding runtime so calls dispatch against the
+		/// object's own class.
+		/// </summary>
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
 
-#pragma warning disable 0169
-    /// <summary>
-    /// Returns the delegate that Java uses to call ReadCodabar on a managed implementation. The
-    /// delegate is built once and kept in a static field, so the garbage collector cannot collect
-    /// it while native code still holds a pointer to it.
-    /// </summary>
-    static Delegate GetReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_Handler()
-    {
-        // The Func shape must stay (JNIEnv pointer, receiver handle, argument handle) returning
-        // int to match the native signature of an int method with one object parameter. Changing
-        // the parameter count or the return type breaks the native call.
-        if (cb_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_ == null)
-            cb_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_);
-        return cb_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_;
-    }
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IBarcodeReaderServiceInterfaceInvoker); }
+		}
 
-    /// <summary>
-    /// Java-to-managed callback for ReadCodabar. It follows the same borrowed-handle rules as the
-    /// Chinese2Of5 callback: neither handle is owned or released here.
-    /// </summary>
-    static int n_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        // Resolves the Java receiver to its managed IBarcodeReaderServiceInterface peer, so the
-        // call dispatches to the managed implementation.
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<Codabar>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadCodabar(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
+		/// <summary>
+		/// Maps to the Java pair GetReaderActive and SetReaderActive. The signatures "()Z" and
+		/// "(Z)V" must match the Java declarations exactly, or GetMethodID fails when the property
+		/// is first used.
+		/// </summary>
+		public unsafe bool ReaderActive {
+			get {
+				// The lookup is lazy and not synchronized. Two threads may both resolve the ID,
+				// but both get the same value, so the race only costs an extra lookup.
+				if (id_GetReaderActive == IntPtr.Zero)
+					id_GetReaderActive = JNIEnv.GetMethodID (class_ref, "GetReaderActive", "()Z");
+				return JNIEnv.CallBooleanMethod  (Handle, id_GetReaderActive);
+			}
+			set {
+				if (id_SetReaderActive_Z == IntPtr.Zero)
+					id_SetReaderActive_Z = JNIEnv.GetMethodID (class_ref, "SetReaderActive", "(Z)V");
+				// stackalloc holds the one argument only for the length of the call. Nothing keeps
+				// a pointer to it after CallVoidMethod returns.
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				JNIEnv.CallVoidMethod (Handle, id_SetReaderActive_Z, __args);
+			}
+		}
 
-    /// <summary>
-    /// Managed-to-Java call for ReadCodabar. The descriptor string must match the Java method
-    /// exactly: one Codabar object parameter and an int return. A mismatch makes the method lookup
-    /// fail at the first call, not at build time.
-    /// </summary>
-    public unsafe int ReadCodabar(Codabar? p0)
-    {
-        // Lazily caches the method ID. Resetting the field to zero only forces another lookup.
-        if (id_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_ == IntPtr.Zero)
-            id_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_ = JNIEnv.GetMethodID(class_ref, "ReadCodabar", "(Lcom/talvavel/barcode/decoderparams/Codabar;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_, __args);
-        return __ret;
-    }
+		/// <summary>
+		/// Returns whatever int the service reports. No range is checked here.
+		/// </summary>
+		public int ScannerType {
+			get {
+				if (id_GetScannerType == IntPtr.Zero)
+					id_GetScannerType = JNIEnv.GetMethodID (class_ref, "GetScannerType", "()I");
+				return JNIEnv.CallIntMethod  (Handle, id_GetScannerType);
+			}
+		}
 
-#pragma warning disable 0169
-    /// <summary>
-    /// Handler for ReadCode11. The same one-time creation and static caching applies, so the
-    /// delegate stays reachable from native code.
-    /// </summary>
-    static Delegate GetReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_Handler()
-    {
-        if (cb_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_ == null)
-            cb_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_);
-        return cb_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_;
-    }
+		public string ServiceVersion {
+			get {
+				if (id_GetServiceVersion == IntPtr.Zero)
+					id_GetServiceVersion = JNIEnv.GetMethodID (class_ref, "GetServiceVersion", "()Ljava/lang/String;");
+				// CallObjectMethod returns a local ref, and TransferLocalRef lets GetString free
+				// it after copying the text. A null Java string comes back as null.
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_GetServiceVersion), JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-    static int n_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<Code11>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadCode11(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
+		/// <summary>
+		/// Passes the caller's settings object to the Java side and returns the service's int
+		/// result unchanged. What that result means is decided by the Java service, not here. Every
+		/// other Read and Write wrapper follows this same pattern with its own settings type.
+		/// </summary>
+		public unsafe int ReadAustralianPostal (global::Com.Talvavel.Barcode.Decoderparams.AustralianPostal p0)
+		{
+			if (id_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_ == IntPtr.Zero)
+				id_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_ = JNIEnv.GetMethodID (class_ref, "ReadAustralianPostal", "(Lcom/talvavel/barcode/decoderparams/AustralianPostal;)I");
+			JValue* __args = stackalloc JValue [1];
+			// The JValue carries the peer's handle. If p0 is null, a null reference is passed
+			// through to Java.
+			__args [0] = new JValue (p0);
+			int __ret = JNIEnv.CallIntMethod  (Handle, id_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_, __args);
+			return __ret;
+		}
 
-    /// <summary>
-    /// Forwards ReadCode11 to the Java service. Only the descriptor and the cached ID differ from
-    /// the other Read methods. The argument packing and the int pass-through are identical.
-    /// </summary>
-    public unsafe int ReadCode11(Code11? p0)
-    {
-        if (id_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_ == IntPtr.Zero)
-            id_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_ = JNIEnv.GetMethodID(class_ref, "ReadCode11", "(Lcom/talvavel/barcode/decoderparams/Code11;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadCode11_Lcom_talvavel_barcode_decoderparams_Code11_, __args);
-        return __ret;
-    }
+		public unsafe int ReadAztec (global::Com.Talvavel.Barcode.Decoderparams.Aztec p0)
+		{
+			if (id_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_ == IntPtr.Zero)
+				id_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_ = JNIEnv.GetMethodID (class_ref, "ReadAztec", "(Lcom/talvavel/barcode/decoderparams/Aztec;)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			int __ret = JNIEnv.CallIntMethod  (Handle, id_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_, __args);
+			return __ret;
+		}
 
-#pragma warning disable 0169
-    static Delegate GetReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_Handler()
-    {
-        if (cb_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_ == null)
-            cb_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_);
-        return cb_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_;
-    }
+		/// <summary>
+		/// The delegate is built lazily the first time the runtime asks for this handler, then
+		/// reused. CreateDelegate wraps the call so a managed exception does not unwind through
+		/// native frames.
+		/// </summary>
+		static Delegate GetGetReaderActiveHandler ()
+		{
+			if (cb_GetReaderActive == null)
+				cb_GetReaderActive = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_GetReaderActive);
+			return cb_GetReaderActive;
+		}
 
-    static int n_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<Code128>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadCode128(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
+		/// <summary>
+		/// This is the entry point when Java calls into a managed implementation. DoNotTransfer is
+		/// used because the JNI reference belongs to the calling frame and must not be freed by the
+		/// peer lookup.
+		/// </summary>
+		static bool n_GetReaderActive (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.ReaderActive;
+		}
 
-    /// <summary>
-    /// Forwards ReadCode128. The JNI type name in the descriptor uses slashes and must name the
-    /// Java class com/talvavel/barcode/decoderparams/Code128.
-    /// </summary>
-    public unsafe int ReadCode128(Code128? p0)
-    {
-        if (id_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_ == IntPtr.Zero)
-            id_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_ = JNIEnv.GetMethodID(class_ref, "ReadCode128", "(Lcom/talvavel/barcode/decoderparams/Code128;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadCode128_Lcom_talvavel_barcode_decoderparams_Code128_, __args);
-        return __ret;
-    }
+		static Delegate GetSetReaderActive_ZHandler ()
+		{
+			if (cb_SetReaderActive_Z == null)
+				cb_SetReaderActive_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetReaderActive_Z);
+			return cb_SetReaderActive_Z;
+		}
 
-#pragma warning disable 0169
-    static Delegate GetReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_Handler()
-    {
-        if (cb_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_ == null)
-            cb_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_);
-        return cb_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_;
-    }
+		static void n_SetReaderActive_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		{
+			global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// A Java call to SetReaderActive lands here and is turned into a set of the managed
+			// property.
+			__this.ReaderActive = p0;
+		}
 
-    static int n_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<Code39>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadCode39(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
+		static Delegate GetGetScannerTypeHandler ()
+		{
+			if (cb_GetScannerType == null)
+				cb_GetScannerType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetScannerType);
+			return cb_GetScannerType;
+		}
 
-    /// <summary>
-    /// Forwards ReadCode39 with one argument slot and the result returned untouched.
-    /// </summary>
-    public unsafe int ReadCode39(Code39? p0)
-    {
-        if (id_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_ == IntPtr.Zero)
-            id_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_ = JNIEnv.GetMethodID(class_ref, "ReadCode39", "(Lcom/talvavel/barcode/decoderparams/Code39;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadCode39_Lcom_talvavel_barcode_decoderparams_Code39_, __args);
-        return __ret;
-    }
+		static int n_GetScannerType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.ScannerType;
+		}
 
-#pragma warning disable 0169
-    static Delegate GetReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_Handler()
-    {
-        if (cb_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_ == null)
-            cb_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_);
-        return cb_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_;
-    }
+		static Delegate GetGetServiceVersionHandler ()
+		{
+			if (cb_GetServiceVersion == null)
+				cb_GetServiceVersion = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetServiceVersion);
+			return cb_GetServiceVersion;
+		}
 
-    static int n_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<Code93>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadCode93(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
+		static IntPtr n_GetServiceVersion (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// NewString hands Java a new local ref, which the JNI caller then owns.
+			return JNIEnv.NewString (__this.ServiceVersion);
+		}
 
-    /// <summary>
-    /// Forwards ReadCode93 with one argument slot and the result returned untouched.
-    /// </summary>
-    public unsafe int ReadCode93(Code93? p0)
-    {
-        if (id_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_ == IntPtr.Zero)
-            id_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_ = JNIEnv.GetMethodID(class_ref, "ReadCode93", "(Lcom/talvavel/barcode/decoderparams/Code93;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadCode93_Lcom_talvavel_barcode_decoderparams_Code93_, __args);
-        return __ret;
-    }
+		static Delegate GetReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_Handler ()
+		{
+			if (cb_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_ == null)
+				cb_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_);
+			return cb_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_;
+		}
 
-#pragma warning disable 0169
-    static Delegate GetReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_Handler()
-    {
-        if (cb_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_ == null)
-            cb_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_);
-        return cb_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
-    }
+		static int n_ReadAustralianPostal_Lcom_talvavel_barcode_decoderparams_AustralianPostal_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The argument is looked up without taking ownership, because the caller's frame still
+			// owns native_p0. If native_p0 is zero, p0 is null.
+			global::Com.Talvavel.Barcode.Decoderparams.AustralianPostal p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcode.Decoderparams.AustralianPostal> (native_p0, JniHandleOwnership.DoNotTransfer);
+			// The int result goes back to Java unchanged, so a managed implementation must use the
+			// same result codes the Java service expects.
+			int __ret = __this.ReadAustralianPostal (p0);
+			return __ret;
+		}
 
-    static int n_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<Composite>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadComposite(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
+		static Delegate GetReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_Handler ()
+		{
+			if (cb_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_ == null)
+				cb_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_);
+			return cb_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_;
+		}
 
-    /// <summary>
-    /// Forwards ReadComposite with one argument slot and the result returned untouched.
-    /// </summary>
-    public unsafe int ReadComposite(Composite? p0)
-    {
-        if (id_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_ == IntPtr.Zero)
-            id_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_ = JNIEnv.GetMethodID(class_ref, "ReadComposite", "(Lcom/talvavel/barcode/decoderparams/Composite;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_, __args);
-        return __ret;
-    }
+		static int n_ReadAztec_Lcom_talvavel_barcode_decoderparams_Aztec_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface __this = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcodebase.IBarcodeReaderServiceInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Talvavel.Barcode.Decoderparams.Aztec p0 = global::Java.Lang.Object.GetObject<global::Com.Talvavel.Barcode.Decoderparams.Aztec> (native_p0, JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.ReadAztec (p0);
+			return __ret;
+		}
 
-#pragma warning disable 0169
-    static Delegate GetReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_Handler()
-    {
-        if (cb_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_ == null)
-            cb_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_);
-        return cb_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
-    }
-
-    static int n_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<DataMatrix>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadDataMatrix(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
-
-    /// <summary>
-    /// Forwards ReadDataMatrix with one argument slot and the result returned untouched.
-    /// </summary>
-    public unsafe int ReadDataMatrix(DataMatrix? p0)
-    {
-        if (id_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_ == IntPtr.Zero)
-            id_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_ = JNIEnv.GetMethodID(class_ref, "ReadDataMatrix", "(Lcom/talvavel/barcode/decoderparams/DataMatrix;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadDataMatrix_Lcom_talvavel_barcode_decoderparams_DataMatrix_, __args);
-        return __ret;
-    }
-
-#pragma warning disable 0169
-    /// <summary>
-    /// Unlike the per-symbology handlers, this one takes a Decoders object from the decoder package
-    /// rather than decoderparams. The delegate shape is still one object in and an int out.
-    /// </summary>
-    static Delegate GetReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_Handler()
-    {
-        if (cb_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_ == null)
-            cb_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_);
-        return cb_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
-    }
-
-    static int n_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<Decoders>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadDecodersSettings(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
-
-    /// <summary>
-    /// Forwards ReadDecodersSettings. Its descriptor names com/talvavel/barcode/decoder/Decoders.
-    /// Moving the Java type to another package would require changing this string too.
-    /// </summary>
-    public unsafe int ReadDecodersSettings(Decoders? p0)
-    {
-        // Cached on first use like the others. The ID is tied to class_ref, so it stays valid only
-        // as long as that class reference does.
-        if (id_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_ == IntPtr.Zero)
-            id_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_ = JNIEnv.GetMethodID(class_ref, "ReadDecodersSettings", "(Lcom/talvavel/barcode/decoder/Decoders;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_, __args);
-        return __ret;
-    }
-
-#pragma warning disable 0169
-    static Delegate GetReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_Handler()
-    {
-        if (cb_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_ == null)
-            cb_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_);
-        return cb_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_;
-    }
-
-    static int n_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<DutchPostal>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadDutchPostal(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
-
-    /// <summary>
-    /// Forwards ReadDutchPostal with one argument slot and the result returned untouched.
-    /// </summary>
-    public unsafe int ReadDutchPostal(DutchPostal? p0)
-    {
-        if (id_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_ == IntPtr.Zero)
-            id_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_ = JNIEnv.GetMethodID(class_ref, "ReadDutchPostal", "(Lcom/talvavel/barcode/decoderparams/DutchPostal;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadDutchPostal_Lcom_talvavel_barcode_decoderparams_DutchPostal_, __args);
-        return __ret;
-    }
-
-#pragma warning disable 0169
-    static Delegate GetReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_Handler()
-    {
-        if (cb_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_ == null)
-            cb_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_);
-        return cb_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_;
-    }
-
-    static int n_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<Ean13>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadEan13(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
-
-    /// <summary>
-    /// Forwards ReadEan13 with one argument slot and the result returned untouched.
-    /// </summary>
-    public unsafe int ReadEan13(Ean13? p0)
-    {
-        if (id_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_ == IntPtr.Zero)
-            id_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_ = JNIEnv.GetMethodID(class_ref, "ReadEan13", "(Lcom/talvavel/barcode/decoderparams/Ean13;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadEan13_Lcom_talvavel_barcode_decoderparams_Ean13_, __args);
-        return __ret;
-    }
-
-#pragma warning disable 0169
-    static Delegate GetReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_Handler()
-    {
-        if (cb_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_ == null)
-            cb_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_);
-        return cb_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_;
-    }
-
-    static int n_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<Ean8>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadEan8(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
-
-    /// <summary>
-    /// Forwards ReadEan8 with one argument slot and the result returned untouched.
-    /// </summary>
-    public unsafe int ReadEan8(Ean8? p0)
-    {
-        if (id_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_ == IntPtr.Zero)
-            id_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_ = JNIEnv.GetMethodID(class_ref, "ReadEan8", "(Lcom/talvavel/barcode/decoderparams/Ean8;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadEan8_Lcom_talvavel_barcode_decoderparams_Ean8_, __args);
-        return __ret;
-    }
-
-#pragma warning disable 0169
-    static Delegate GetReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_Handler()
-    {
-        if (cb_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_ == null)
-            cb_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_);
-        return cb_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_;
-    }
-
-    static int n_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<GS1128>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadGS1128(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
-
-    /// <summary>
-    /// Forwards ReadGS1128 with one argument slot and the result returned untouched.
-    /// </summary>
-    public unsafe int ReadGS1128(GS1128? p0)
-    {
-        if (id_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_ == IntPtr.Zero)
-            id_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_ = JNIEnv.GetMethodID(class_ref, "ReadGS1128", "(Lcom/talvavel/barcode/decoderparams/GS1128;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_, __args);
-        return __ret;
-    }
-
-#pragma warning disable 0169
-    static Delegate GetReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Handler()
-    {
-        if (cb_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_ == null)
-            cb_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_);
-        return cb_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_;
-    }
-
-    static int n_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<GS1DataBar14>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadGS1DataBar14(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
-
-    /// <summary>
-    /// Forwards ReadGS1DataBar14 with one argument slot and the result returned untouched.
-    /// </summary>
-    public unsafe int ReadGS1DataBar14(GS1DataBar14? p0)
-    {
-        if (id_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_ == IntPtr.Zero)
-            id_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_ = JNIEnv.GetMethodID(class_ref, "ReadGS1DataBar14", "(Lcom/talvavel/barcode/decoderparams/GS1DataBar14;)I");
-        JValue* __args = stackalloc JValue[1];
-        __args[0] = new JValue(p0);
-        int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_ReadGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_, __args);
-        return __ret;
-    }
-
-#pragma warning disable 0169
-    /// <summary>
-    /// Handler for ReadGS1DataBarExpanded. It is cached in its own static field, so each Java
-    /// method keeps a distinct, long-lived delegate.
-    /// </summary>
-    static Delegate GetReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Handler()
-    {
-        if (cb_ReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_ == null)
-            cb_ReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, int>)n_ReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_);
-        return cb_ReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_;
-    }
-
-    /// <summary>
-    /// Callback for ReadGS1DataBarExpanded. Both handles are borrowed from the Java caller and are
-    /// not released here.
-    /// </summary>
-    static int n_ReadGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-    {
-        var __this = global::Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-        var p0 = global::Java.Lang.Object.GetObject<GS1DataBarExpanded>(native_p0, JniHandleOwnership.DoNotTransfer);
-        int __ret = __this.ReadGS1DataBarExpanded(p0);
-        return __ret;
-    }
-#pragma warning restore 0169
-
+		static Delegate GetReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_Handler ()
+		{
+			if (cb_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_ == null)
+				cb_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_);
+			return cb_ReadChinese2Of5_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_;
+		}
+	}
 }
