@@ -17,9 +17,8 @@ namespace Logistik.Controllers
         {
             try
             {
-                List<InventoryModel> ProductsToReport = new List<InventoryModel>();
                 SQLiteController sqlitecontroller = new SQLiteController();
-                ProductsToReport = sqlitecontroller.GetAllProductsOfflineInventoryToReport();
+                List<InventoryModel> ProductsToReport = sqlitecontroller.GetAllProductsOfflineInventoryToReport();
                 if (ProductsToReport.Count > 0)
                 {
                     ApplicationController appController = new ApplicationController();
